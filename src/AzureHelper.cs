@@ -14,7 +14,7 @@ namespace AzureCommon
         /// The first placeholder is the container name and the second is the blob name, so
         /// GetFileName("docs", "a.png") yields the file's address inside container "docs".
         /// </summary>
-        public const string FileUrlTemplate = "http://bradatorassets.blob.core.windows.net/{0}/{1}";
+        public const string FileUrlTemplate = "https://bradatorassets.blob.core.windows.net/{0}/{1}";
 
         #endregion
 

@@ -9,7 +9,7 @@ namespace AzureCommon
         public static string ComputeMD5Checksum(string path)
         {
             var fileData = File.ReadAllBytes(path);
-            var md5 = new MD5CryptoServiceProvider();
+            using var md5 = new MD5CryptoServiceProvider();
             var checkSum = md5.ComputeHash(fileData);
             // Removing BitConverter's dashes gives 32 upper-case hex characters, the form compared
             // against stored checksums.

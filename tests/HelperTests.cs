@@ -7,7 +7,7 @@ public class HelperTests
     [Fact]
     public void GetFileNameGivesBlobAddress()
     {
-        Assert.Equal("http://bradatorassets.blob.core.windows.net/docs/a.png", AzureHelper.GetFileName("docs", "a.png"));
+        Assert.Equal("https://bradatorassets.blob.core.windows.net/docs/a.png", AzureHelper.GetFileName("docs", "a.png"));
     }
 
     [Fact]
